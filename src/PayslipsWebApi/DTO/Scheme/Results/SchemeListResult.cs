@@ -1,0 +1,30 @@
+using Profile.Core.Data;
+using Profile.Core.Domain.Models;
+using System;
+
+namespace Profile.Payslips.WebApi.DTO.Scheme.Results
+{
+    public class SchemeListResult : Dto, IEquatable<SchemeListResult>
+    {
+        public int Id { get; set; }
+        public string? Name { get; set; }
+        public int EmployeeId { get; set; }
+
+        public bool Equals(SchemeListResult? other)
+        {
+            if (other != null)
+            {
+                if (this.Id == other.Id
+                    && this.Name == other.Name
+                    && this.EmployeeId == other.EmployeeId)
+                    return true;
+            }
+            return false;
+        }
+
+        public override int GetHashCode()
+        {
+            return HashCode.Combine(Id, Name, EmployeeId);
+        }
+    }
+}

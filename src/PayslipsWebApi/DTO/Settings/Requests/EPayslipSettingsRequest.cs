@@ -1,0 +1,10 @@
+using Profile.Core.Domain.Queries;
+using System;
+
+namespace Profile.Payslips.WebApi.DTO.Settings.Requests
+{
+    public class EPayslipSettingsRequest : IQueryModel
+    {
+        public Guid AccountId { get; set; }
+    }
+}

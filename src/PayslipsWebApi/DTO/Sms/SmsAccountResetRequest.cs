@@ -1,0 +1,13 @@
+using Profile.Core.Domain.Commands;
+
+namespace Profile.Payslips.WebApi.DTO.Sms
+{
+    public class SmsAccountResetRequest: ICommandModel
+    {
+        public string? CellNo { get; set; }
+        public string? Name { get; set; }
+        public int EmployerId { get; set; }
+        public string? Otp { get; set; }
+        public string? UserName { get; set; }
+    }
+}

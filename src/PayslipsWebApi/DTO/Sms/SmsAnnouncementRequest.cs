@@ -1,0 +1,13 @@
+using Profile.Core.Domain.Commands;
+using System;
+
+namespace Profile.Payslips.WebApi.DTO.Sms
+{
+    public class SmsAnnouncementRequest: ICommandModel
+    {
+        public string? CellNo { get; set; }
+        public string? Name { get; set; }
+        public int EmployerId { get; set; }
+        public Guid AnnouncementId { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using Profile.Core.Domain.Commands;
+
+namespace Profile.Payslips.WebApi.DTO.Sms
+{
+    public class SmsIrp5Request: ICommandModel
+    {
+        public string? CellNo { get; set; }
+        public string? Name { get; set; }
+        public int EmployerId { get; set; }
+        public int TransactionYear { get; set; }
+    }
+}

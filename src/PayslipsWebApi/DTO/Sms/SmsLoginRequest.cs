@@ -1,0 +1,11 @@
+using Profile.Core.Domain.Commands;
+
+namespace Profile.Payslips.WebApi.DTO.Sms
+{
+    public class SmsLoginRequest: ICommandModel
+    {
+        public string? CellNo { get; set; }
+        public string? Name { get; set; }
+        public int EmployerId { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using Profile.Core.Domain.Commands;
+
+namespace Profile.Payslips.WebApi.DTO.Telegram
+{
+    public class TelegramManagerUpdatedRequest : ICommandModel
+    {
+        public long ChatId { get; set; }
+        public string? Name { get; set; }
+        public int EmployerId { get; set; }
+        public string? Who { get; set; }
+    }
+}

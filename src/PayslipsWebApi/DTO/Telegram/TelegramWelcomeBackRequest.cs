@@ -1,0 +1,11 @@
+using Profile.Core.Domain.Commands;
+
+namespace Profile.Payslips.WebApi.DTO.Telegram
+{
+    public class TelegramWelcomeBackRequest : ICommandModel
+    {
+        public long ChatId { get; set; }
+        public string? Name { get; set; }
+        public int EmployerId { get; set; }
+    }
+}

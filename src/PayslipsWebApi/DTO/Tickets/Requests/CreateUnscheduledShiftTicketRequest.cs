@@ -1,0 +1,11 @@
+using Profile.Core.Domain.Commands;
+using System;
+
+namespace Profile.Payslips.WebApi.DTO.Tickets.Requests
+{
+    public class CreateUnscheduledShiftTicketRequest : ICommandModel
+    {
+        public Guid FromAccountId { get; set; }
+        public int ScheduleId { get; set; }
+    }
+}

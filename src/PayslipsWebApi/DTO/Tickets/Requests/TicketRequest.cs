@@ -1,0 +1,11 @@
+using Profile.Core.Domain.Queries;
+using System;
+
+namespace Profile.Payslips.WebApi.DTO.Tickets.Requests
+{
+    public class TicketRequest: IQueryModel
+    {
+        public Guid TicketId { get; set; }
+        public Guid AccountId { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using Profile.Core.Domain.Commands;
+
+namespace Profile.Payslips.WebApi.DTO.Email;
+public class EmailAccountResetRequest : ICommandModel
+{
+    public string Email { get; set; }
+
+    public string Name { get; set; }
+    public int EmployerId { get; set; } = default!;
+
+    public string Otp { get; set; }
+    public string UserName { get; set; }
+}

@@ -1,0 +1,13 @@
+using Profile.Core.Domain.Commands;
+
+namespace Profile.Payslips.WebApi.DTO.Email;
+public class EmailPasswordResetRequest : ICommandModel
+{
+    public string Email { get; set; }
+
+    public string Name { get; set; }
+
+    public int EmployerId { get; set; } = default!;
+
+    public Guid AccountId { get; set; } = default!;
+}

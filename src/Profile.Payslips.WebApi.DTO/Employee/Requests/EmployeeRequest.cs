@@ -1,0 +1,7 @@
+using Profile.Core.Domain.Queries;
+
+namespace Profile.Payslips.WebApi.DTO.Employee.Requests;
+public class EmployeeRequest : IQueryModel
+{
+    public Guid AccountId { get; set; } = default!;
+}

@@ -1,0 +1,10 @@
+using Profile.Core.Domain.Commands;
+
+namespace Profile.Payslips.WebApi.DTO.Firebase;
+public class FirebaseAnnounceNotificationRequest : ICommandModel
+{
+    public List<FirebaseDevice> Devices { get; set; } = default!;
+
+    public string Name { get; set; }
+    public int EmployerId { get; set; } = default!;
+}

@@ -1,0 +1,12 @@
+using Profile.Core.Domain.Commands;
+
+namespace Profile.Payslips.WebApi.DTO.Firebase;
+public class FirebaseManagerChangeNotificationRequest : ICommandModel
+{
+    public List<FirebaseDevice> Devices { get; set; } = default!;
+
+    public string Name { get; set; }
+    public int EmployerId { get; set; } = default!;
+
+    public string Who { get; set; } = default!;
+}

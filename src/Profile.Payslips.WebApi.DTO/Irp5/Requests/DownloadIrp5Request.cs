@@ -1,0 +1,9 @@
+using Profile.Core.Domain.Queries;
+
+namespace Profile.Payslips.WebApi.DTO.Irp5.Requests;
+public class DownloadIrp5Request : IQueryModel
+{
+    public int EmployeeId { get; set; }
+
+    public int TransactionYear { get; set; }
+}

@@ -1,0 +1,21 @@
+using Profile.Core.Queries.Abstractions;
+
+namespace Profile.Payslips.WebApi.DTO
+{
+    /// <summary>
+    /// Request object to get payslip details
+    /// </summary>
+    public class PayslipRequest : IQueryModel
+    {
+
+        /// <summary>
+        /// EmployeeId
+        /// </summary>
+        public int EmployeeId { get; set; }
+
+        /// <summary>
+        /// PayrollDate
+        /// </summary>
+        public string PayrollDate { get; set; }
+    }
+}

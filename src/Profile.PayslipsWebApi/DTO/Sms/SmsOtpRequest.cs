@@ -1,0 +1,30 @@
+using Profile.Core.Domain.Commands;
+
+namespace Profile.Payslips.WebApi.DTO
+{
+    /// <summary>
+    /// Request to send new welcome message
+    /// </summary>
+    public class SmsOtpRequest : ICommandRequest
+    {
+        /// <summary>
+        /// CellNo
+        /// </summary>
+        public string CellNo { get; set; }
+
+        /// <summary>
+        /// Name
+        /// </summary>
+        public string Name { get; set; }
+
+        /// <summary>
+        /// EmployerId
+        /// </summary>
+        public int EmployerId { get; set; }
+
+        /// <summary>
+        /// Otp
+        /// </summary>
+        public string Otp { get; set; }
+    }
+}
