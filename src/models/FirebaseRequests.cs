@@ -1,5 +1,5 @@
 using Profile.Core.Domain.Commands;
-using Profile.Payslips.Core.DTO;
+using Profile.Payslips.WebApi.DTO.Firebase;
 using System;
 using System.Collections.Generic;
 

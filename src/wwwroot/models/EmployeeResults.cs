@@ -1,4 +1,6 @@
 using Profile.Core.Data;
+using Profile.Payslips.WebApi.DTO.BankAccount.Results;
+using Profile.Payslips.WebApi.DTO.Employee.Results;
 using System;
 
 namespace Profile.Payslips.WebApi.DTO;

@@ -3,7 +3,6 @@ using Profile.Payslips.Core.Enums;
 using System;
 using Profile.Core.Domain.Commands;
 using Profile.Core.Queries.Abstractions;
-using Profile.Payslips.Core.DTO;
 
 namespace Profile.Payslips.WebApi.DTO;
 

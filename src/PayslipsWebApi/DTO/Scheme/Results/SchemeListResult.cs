@@ -1,5 +1,4 @@
 using Profile.Core.Data;
-using Profile.Core.Domain.Models;
 using System;
 
 namespace Profile.Payslips.WebApi.DTO.Scheme.Results

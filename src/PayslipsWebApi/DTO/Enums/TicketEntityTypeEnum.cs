@@ -1,0 +1,6 @@
+namespace Profile.Payslips.WebApi.DTO.Enums
+{
+    public enum TicketEntityTypeEnum
+    {
+    }
+}

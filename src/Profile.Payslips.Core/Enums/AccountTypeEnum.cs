@@ -1,0 +1,5 @@
+namespace Profile.Payslips.Core.Enums;
+public enum AccountTypeEnum
+{
+    Unknown
+}
