@@ -12,6 +12,7 @@ public class ValueEqualityTests
     {
         Assert.Equal(new[] { row, other }, new[] { row, repeat, other }.Distinct());
         Assert.False(row.Equals(default(T)));
+        Assert.True(Equals(row, repeat)); // through object, as a list of Dto compares them
     }
 
     [Fact]

@@ -16,6 +16,11 @@ public class Irp5DateListResult : Dto, IEquatable<Irp5DateListResult>
         return false;
     }
 
+    public override bool Equals(object? obj)
+    {
+        return Equals(obj as Irp5DateListResult);
+    }
+
     public override int GetHashCode()
     {
         return HashCode.Combine(EmployeeId, EmployerName, TransactionYear);

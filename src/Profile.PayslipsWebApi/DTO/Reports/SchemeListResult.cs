@@ -36,6 +36,14 @@ namespace Profile.Payslips.WebApi.DTO
         }
 
         /// <summary>
+        /// Equals
+        /// </summary>
+        public override bool Equals(object? obj)
+        {
+            return Equals(obj as SchemeListResult);
+        }
+
+        /// <summary>
         /// GetHashCode
         /// </summary>
         public override int GetHashCode()

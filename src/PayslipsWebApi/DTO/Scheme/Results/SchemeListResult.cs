@@ -21,6 +21,11 @@ namespace Profile.Payslips.WebApi.DTO.Scheme.Results
             return false;
         }
 
+        public override bool Equals(object? obj)
+        {
+            return Equals(obj as SchemeListResult);
+        }
+
         public override int GetHashCode()
         {
             return HashCode.Combine(Id, Name, EmployeeId);
